@@ -280,14 +280,14 @@ namespace WindowsFormsApplication1
 
             byte[] sEncrypted = Convert.FromBase64String(sEncryptedString);
 
-            byte[] fromEncrypt = new byte[sEncrypted.Length + 1];
+            byte[] fromEncrypt = new byte[sEncrypted.Length];
 
             var msDecrypt = new MemoryStream(sEncrypted);
             var csDecrypt = new CryptoStream(msDecrypt, decryptor, CryptoStreamMode.Read);
 
             csDecrypt.Read(fromEncrypt, 0, fromEncrypt.Length);
 
-            return Encoding.ASCII.GetString(fromEncrypt);
+            return Encoding.ASCII.GetString(fromEncrypt).TrimEnd('\0');
         }
 
         #endregion

@@ -24,7 +24,7 @@ namespace LauncherSite
                 HttpListenerContext context = listener.GetContext();
                 byte[] body = new byte[0];
                 if (context.Request.Url.AbsolutePath == "/data")
-                    body = Encoding.ASCII.GetBytes(EncryptRJ256(File.ReadAllText(args[1]).Trim()));
+                    body = Encoding.ASCII.GetBytes(EncryptRJ256(File.ReadAllText(args[1])));
                 else
                     context.Response.StatusCode = 404;
                 context.Response.OutputStream.Write(body, 0, body.Length);

@@ -50,10 +50,11 @@ public class Form1Tests : IDisposable
         return poort;
     }
 
+    // The data file ends with a newline, as a saved file does.
     void SchrijfData(string spotnet, string bsl)
     {
         File.WriteAllText(Path.Combine(werkMap, "data.xml"), "<data><program><name>Spotnet</name><version>" + spotnet
-            + "</version></program><program><name>BSL</name><version>" + bsl + "</version></program></data>");
+            + "</version></program><program><name>BSL</name><version>" + bsl + "</version></program></data>\n");
     }
 
     void StartLauncherSite(string spotnet, string bsl)
