@@ -56,17 +56,24 @@ namespace WindowsFormsApplication1
             {
                 string encryptionKey = "KEY_PLACEHOLDER_0123456789ABCDEF";
                 string encryptionIv = "IV_PLACEHOLDER__0123456789ABCDEF";
-                cipherText = DecryptRJ256(encryptionKey, encryptionIv, cipherText);
+                try
+                {
+                    cipherText = DecryptRJ256(encryptionKey, encryptionIv, cipherText);
 
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml(cipherText);
-                XmlNode node;
+                    XmlDocument doc = new XmlDocument();
+                    doc.LoadXml(cipherText);
+                    XmlNode node;
 
-                node = doc.SelectSingleNode("/data/program[name='Spotnet']/version");
-                spotnetNieuwsteVersie = node.InnerText;
+                    node = doc.SelectSingleNode("/data/program[name='Spotnet']/version");
+                    spotnetNieuwsteVersie = node.InnerText;
 
-                node = doc.SelectSingleNode("/data/program[name='BSL']/version");
-                bslNieuwsteVersie = node.InnerText;
+                    node = doc.SelectSingleNode("/data/program[name='BSL']/version");
+                    bslNieuwsteVersie = node.InnerText;
+                }
+                catch (Exception)
+                {
+                    //Unreadable data: the version that stays empty gives "onlineerror" below
+                }
 
                 if (spotnetNieuwsteVersie.Length == 0 || bslNieuwsteVersie.Length == 0)
                 {

@@ -119,14 +119,17 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void VersiecontroleZonderServerOfMetLegeVersieGeeftFoutmelding()
+    public void VersiecontroleZonderServerOfMetLegeOfOntbrekendeVersieGeeftFoutmelding()
     {
         Form1 onbereikbaar = OpenLauncher();
 
         StartLauncherSite("", "1.0");
         Form1 legeVersie = OpenLauncher();
 
-        foreach (Form1 form in new[] { onbereikbaar, legeVersie })
+        File.WriteAllText(Path.Combine(werkMap, "data.xml"), "<data />");
+        Form1 zonderProgramma = OpenLauncher();
+
+        foreach (Form1 form in new[] { onbereikbaar, legeVersie, zonderProgramma })
         {
             Assert.Equal("De nieuwste versie kon niet bepaald worden.", Zoek(form, "spotnetLabel").Text);
             Assert.Equal("De nieuwste versie kon niet bepaald worden.", Zoek(form, "BSLLabel").Text);
