@@ -262,7 +262,10 @@ namespace WindowsFormsApplication1
         private void startSpotnetButton_Click(object sender, EventArgs e)
         {
             string spotnetLocatie = zoekSpotnetLocatie();
-            Process.Start(spotnetLocatie);
+            if (spotnetLocatie != "nospotnetfound")
+                Process.Start(spotnetLocatie);
+            else
+                pasSpotnetGUIaan(spotnetLocatie);
         }
 
         #region RJ Decrypt
