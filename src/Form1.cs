@@ -38,13 +38,13 @@ namespace WindowsFormsApplication1
                 spotnetHuidigeVersie = zoekSpotnetVersie(spotnetLocatie);
             }
 
-            string cipherText = "";
+            string data = "";
 
             WebClient client = new WebClient();
             try
             {
                 byte[] downloadedBytes = client.DownloadData("http://data.launcher-site.example/data");
-                cipherText = Encoding.ASCII.GetString(downloadedBytes);
+                data = Encoding.ASCII.GetString(downloadedBytes);
             }
             catch (WebException)
             {
@@ -52,16 +52,16 @@ namespace WindowsFormsApplication1
                 scenarioSpotnet = "onlineerror";
             }
 
-            if (cipherText.Length > 0)
+            if (data.Length > 0)
             {
                 string encryptionKey = "KEY_PLACEHOLDER_0123456789ABCDEF";
                 string encryptionIv = "IV_PLACEHOLDER__0123456789ABCDEF";
                 try
                 {
-                    cipherText = DecryptRJ256(encryptionKey, encryptionIv, cipherText);
+                    data = DecryptRJ256(encryptionKey, encryptionIv, data);
 
                     XmlDocument doc = new XmlDocument();
-                    doc.LoadXml(cipherText);
+                    doc.LoadXml(data);
                     XmlNode node;
 
                     node = doc.SelectSingleNode("/data/program[name='Spotnet']/version");
