@@ -272,8 +272,6 @@ namespace WindowsFormsApplication1
 
         public string DecryptRJ256(string prm_key, string prm_iv, string prm_text_to_decrypt)
         {
-            string sEncryptedString = prm_text_to_decrypt;
-
             var myRijndael = new RijndaelManaged();
             myRijndael.Padding = PaddingMode.Zeros;
             myRijndael.Mode = CipherMode.CBC;
@@ -288,7 +286,7 @@ namespace WindowsFormsApplication1
 
             ICryptoTransform decryptor = myRijndael.CreateDecryptor(key, IV);
 
-            byte[] sEncrypted = Convert.FromBase64String(sEncryptedString);
+            byte[] sEncrypted = Convert.FromBase64String(prm_text_to_decrypt);
 
             byte[] fromEncrypt = new byte[sEncrypted.Length];
 
